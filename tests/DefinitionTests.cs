@@ -19,9 +19,8 @@ namespace Briteza.Pdm.Global.Tests
                 .Select(f => new KeyValuePair<string, string>(f.Name, (string)f.GetValue(null)))
                 .ToList();
 
-        private static void AssertDistinctTexts(Type type)
+        private static void AssertDistinct(List<KeyValuePair<string, string>> texts)
         {
-            var texts = Texts(type);
             Assert.NotEmpty(texts);
             Assert.All(texts, t => Assert.False(string.IsNullOrWhiteSpace(t.Value), t.Key));
             Assert.Empty(texts.GroupBy(t => t.Value).Where(g => g.Count() > 1).Select(g => g.Key));
@@ -56,25 +55,24 @@ namespace Briteza.Pdm.Global.Tests
         [Fact]
         public void 客户端参数键不重复()
         {
-            AssertDistinctTexts(typeof(CommonDefinePdm.PdmParameter));
+            AssertDistinct(Texts(typeof(CommonDefinePdm.PdmParameter)));
         }
 
         [Fact]
         public void 模块名不重复()
         {
-            AssertDistinctTexts(typeof(CommonDefinePdm.PdmMiddleModel));
+            AssertDistinct(Texts(typeof(CommonDefinePdm.PdmMiddleModel)));
         }
 
         [Fact]
         public void 临时字段以星号开头_序号除外()
         {
-            AssertDistinctTexts(typeof(CommonDefinePdm.PdmFieldName));
-            AssertDistinctTexts(typeof(CommonDefinePdm.TempFieldName));
-
             var stored = Texts(typeof(CommonDefinePdm.PdmFieldName));
+            AssertDistinct(stored);
             Assert.All(stored, t => Assert.False(t.Value.StartsWith("*"), t.Key));
 
             var temp = Texts(typeof(CommonDefinePdm.TempFieldName));
+            AssertDistinct(temp);
             Assert.Equal("序号", CommonDefinePdm.TempFieldName.序号);
             Assert.All(temp.Where(t => t.Key != nameof(CommonDefinePdm.TempFieldName.序号)),
                 t => Assert.StartsWith("*", t.Value));
@@ -90,7 +88,7 @@ namespace Briteza.Pdm.Global.Tests
                 typeof(CommonDefinePdm.ObjectUIInnerName), typeof(CommonDefinePdm.AreaFormInnerName),
             })
             {
-                AssertDistinctTexts(type);
+                AssertDistinct(Texts(type));
             }
 
             const string 所有 = CommonDefinePdm.AreaUICfgName.所有;
@@ -109,9 +107,8 @@ namespace Briteza.Pdm.Global.Tests
         [Fact]
         public void 右键菜单键即成员名_第一组状态在括号中()
         {
-            AssertDistinctTexts(typeof(CommonDefinePdm.PDMFormContextMenu));
-
             var keys = Texts(typeof(CommonDefinePdm.PDMFormContextMenu));
+            AssertDistinct(keys);
             var firstGroupEnd = keys.FindIndex(t => t.Key == nameof(CommonDefinePdm.PDMFormContextMenu.产品结构树_未选中));
             Assert.True(firstGroupEnd > 1);
             for (var i = 0; i < keys.Count; i++)
@@ -130,7 +127,7 @@ namespace Briteza.Pdm.Global.Tests
         [Fact]
         public void 集成操作名不重复()
         {
-            AssertDistinctTexts(typeof(CommonDefinePdm.IntegrationType));
+            AssertDistinct(Texts(typeof(CommonDefinePdm.IntegrationType)));
         }
 
         [Fact]
@@ -144,10 +141,10 @@ namespace Briteza.Pdm.Global.Tests
             var names = relations.Select(t => t.Key).OrderBy(n => n, StringComparer.Ordinal);
             Assert.Equal(names, roleA.Select(t => t.Key).OrderBy(n => n, StringComparer.Ordinal));
             Assert.Equal(names, roleB.Select(t => t.Key).OrderBy(n => n, StringComparer.Ordinal));
-            AssertDistinctTexts(typeof(MetaDefinePdm.RoleA));
-            AssertDistinctTexts(typeof(MetaDefinePdm.RoleB));
+            AssertDistinct(roleA);
+            AssertDistinct(roleB);
 
-            AssertDistinctTexts(typeof(MetaDefinePdm.Type));
+            AssertDistinct(Texts(typeof(MetaDefinePdm.Type)));
         }
 
         /// <summary>
@@ -175,8 +172,9 @@ namespace Briteza.Pdm.Global.Tests
         [Fact]
         public void 服务端XML路径为PDM下的相对正斜杠路径()
         {
-            AssertDistinctTexts(typeof(ServerXmlPathDefinePdm));
-            Assert.All(Texts(typeof(ServerXmlPathDefinePdm)), t =>
+            var paths = Texts(typeof(ServerXmlPathDefinePdm));
+            AssertDistinct(paths);
+            Assert.All(paths, t =>
             {
                 Assert.StartsWith("PDM/", t.Value);
                 Assert.EndsWith(".xml", t.Value);
@@ -189,7 +187,7 @@ namespace Briteza.Pdm.Global.Tests
         {
             Assert.Equal("PDM", RightDefinePdm.app);
             Assert.False(string.IsNullOrWhiteSpace(RightDefinePdm.domain_FoldTree));
-            AssertDistinctTexts(typeof(RecycleExtend));
+            AssertDistinct(Texts(typeof(RecycleExtend)));
         }
     }
 }
