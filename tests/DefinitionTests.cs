@@ -81,21 +81,22 @@ namespace Briteza.Pdm.Global.Tests
         [Fact]
         public void 界面与报表配置名()
         {
-            foreach (var type in new[]
+            var areas = Texts(typeof(CommonDefinePdm.AreaUICfgName));
+            var inner = Texts(typeof(CommonDefinePdm.ObjectUIInnerName));
+            foreach (var texts in new[]
             {
-                typeof(CommonDefinePdm.AreaUICfgName), typeof(CommonDefinePdm.ReportCfgName),
-                typeof(CommonDefinePdm.ObjectUICfgName), typeof(CommonDefinePdm.ObjectPropCfgName),
-                typeof(CommonDefinePdm.ObjectUIInnerName), typeof(CommonDefinePdm.AreaFormInnerName),
+                areas, Texts(typeof(CommonDefinePdm.ReportCfgName)),
+                Texts(typeof(CommonDefinePdm.ObjectUICfgName)), Texts(typeof(CommonDefinePdm.ObjectPropCfgName)),
+                inner, Texts(typeof(CommonDefinePdm.AreaFormInnerName)),
             })
             {
-                AssertDistinct(Texts(type));
+                AssertDistinct(texts);
             }
 
             const string 所有 = CommonDefinePdm.AreaUICfgName.所有;
-            Assert.All(Texts(typeof(CommonDefinePdm.AreaUICfgName)).Where(t => t.Key != nameof(所有)),
+            Assert.All(areas.Where(t => t.Key != nameof(所有)),
                 t => Assert.True(t.Value.StartsWith(所有) && t.Value.Length > 所有.Length, t.Key));
 
-            var inner = Texts(typeof(CommonDefinePdm.ObjectUIInnerName));
             Assert.All(inner, t => Assert.Equal(t.Key, t.Value));
             const string area = "PDM_PrdTree_Area_", prop = "PDM_PrdTree_Prop_";
             Assert.All(inner, t => Assert.True(t.Value.StartsWith(area) || t.Value.StartsWith(prop), t.Key));
