@@ -31,25 +31,23 @@ namespace Briteza.Pdm.Global.Tests
         {
             Assert.Equal("GalvirexPdmProtocol", CommonDefinePdm.strProtolName);
 
-            var outer = Texts(typeof(CommonDefinePdm.PdmMiddleInterface));
-            var part = Texts(typeof(CommonDefinePdm.PdmMiddleInterface.Part));
+            var outer = Texts(typeof(CommonDefinePdm.PdmMiddleInterface)).ToDictionary(t => t.Key, t => t.Value);
+            var part = Texts(typeof(CommonDefinePdm.PdmMiddleInterface.Part)).ToDictionary(t => t.Key, t => t.Value);
 
             foreach (var calls in new[] { outer, part })
             {
                 Assert.All(calls, t => Assert.Equal(t.Key, t.Value));
-                var byName = calls.ToDictionary(t => t.Key, t => t.Value);
                 foreach (var count in calls.Where(t => t.Key.EndsWith("Count")))
                 {
                     var get = count.Key.Substring(0, count.Key.Length - "Count".Length);
-                    Assert.True(byName.ContainsKey(get), count.Key);
-                    Assert.Equal(byName[get] + "Count", count.Value);
+                    Assert.True(calls.ContainsKey(get), count.Key);
+                    Assert.Equal(calls[get] + "Count", count.Value);
                 }
             }
 
-            var outerByName = outer.ToDictionary(t => t.Key, t => t.Value);
-            var shared = part.Where(t => outerByName.ContainsKey(t.Key)).ToList();
+            var shared = part.Where(t => outer.ContainsKey(t.Key)).ToList();
             Assert.Equal(6, shared.Count);
-            Assert.All(shared, t => Assert.Equal(outerByName[t.Key], t.Value));
+            Assert.All(shared, t => Assert.Equal(outer[t.Key], t.Value));
         }
 
         [Fact]
